@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace S3.Browser
+{
+    public partial class App : System.Windows.Application
+    {
+    }
+}
