@@ -24,6 +24,7 @@ namespace S3.Browser
         {
             var service = new S3Service();
             var items = await service.GetBucketContent(null);
+            treeView1.ItemsSource = items;
         }
     }
 }

@@ -1,0 +1,6 @@
+namespace S3.Browser.Core.ViewModel
+{
+    public class MainWindowViewModel
+    {
+    }
+}
